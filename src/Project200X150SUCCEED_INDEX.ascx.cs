@@ -34,12 +34,11 @@ public partial class Project_UserControls_Project200X150SUCCEED_INDEX : System.W
         }
         set
         {
-            ProjectShowModel a = value;
             // The thumbnail path is built only on set, by concatenating CreationCode, CategoryID
             // and UserID with no separator and the "200x150.jpg" suffix.
-            a.ImagePath = "../Project/ProjectPics/" + value.CreationCode + value.CategoryID.ToString() + value.UserID.ToString() + "200x150.jpg";
+            value.ImagePath = "../Project/ProjectPics/" + value.CreationCode + value.CategoryID.ToString() + value.UserID.ToString() + "200x150.jpg";
             // Storing the model in ViewState requires ProjectShowModel to be serializable.
-            ViewState["Project"] = a;
+            ViewState["Project"] = value;
         }
     }
 }
